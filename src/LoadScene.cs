@@ -4,6 +4,10 @@ using UnityEngine;
 [Serializable]
 public partial class LoadScene : MonoBehaviour
 {
+    public int levelselected;
+    public string levelName;
+    public GameObject howtoplay;
+
     /// <summary>
     /// Save the level and keep howtoplay before loading, because the scene change would otherwise
     /// destroy it and lose the choice.

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class sekai2 : MonoBehaviour
 {
+    public float y_pos;
+
     /// <summary>
     /// Same stretch as sekai, but depth comes from y_pos so this layer can sit in front of or
     /// behind others.
