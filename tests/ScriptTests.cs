@@ -10,7 +10,7 @@ public class ScriptTests
         Screen.height = 600;
         var world = new sekai();
         world.Awake();
-        Assert.Equal(new Vector3(800, 600, 1), world.transform.localScale);
+        Assert.Equal((new Vector3(), new Vector3(800, 600, 1)), (world.transform.position, world.transform.localScale));
     }
 
     [Fact]
